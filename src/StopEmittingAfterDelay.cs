@@ -9,7 +9,7 @@ public class StopEmittingAfterDelay : MonoBehaviour {
 	public StopEmittingAfterDelay  () {
 		delay  = 0.1f;
 	}
-	public IEnumerator  Main (){
+	public IEnumerator  Start (){
 		yield return new WaitForSeconds(delay);
 		particleEmitter.emit = false;
 	}

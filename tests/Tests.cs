@@ -4,9 +4,9 @@ using UnityEngine;
 using Xunit;
 public class Tests {
 	[Fact]
-	public void MainStopsEmittingAfterDelay () {
+	public void StartStopsEmittingAfterDelay () {
 		StopEmittingAfterDelay behaviour = new StopEmittingAfterDelay ();
-		IEnumerator routine = behaviour.Main ();
+		IEnumerator routine = behaviour.Start ();
 		Assert.True (routine.MoveNext ());
 		Assert.Equal (0.1f, ((WaitForSeconds)routine.Current).seconds);
 		Assert.True (behaviour.particleEmitter.emit);
